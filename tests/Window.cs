@@ -1,0 +1,75 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using WindowsApplication1;
+using Xunit;
+
+[assembly: CollectionBehavior( DisableTestParallelization = true )]
+
+namespace WindowsApplication1.Tests
+{
+	/// <summary>
+	/// Form1 as Program shows it, joined through socat to an emitter stand-in of its own on its
+	/// own COM number.
+	/// </summary>
+	sealed class Window : IDisposable
+	{
+		static int lastPort = 40;
+		readonly Process emitter;
+		public readonly Form1 Form;
+		public readonly string Port;
+
+		public Window()
+		{
+			Port = Interlocked.Increment( ref lastPort ).ToString();
+			string link = "COM" + Port;
+			File.Delete( link );
+			string exe = Path.Combine( AppDomain.CurrentDomain.BaseDirectory, "Emitter.exe" );
+			emitter = Process.Start( new ProcessStartInfo( "socat", "PTY,link=" + link + ",rawer EXEC:\"mono " + exe + "\"" ) { UseShellExecute = false } );
+			for ( int i = 0; i < 100 && !File.Exists( link ); i++ )
+			{ Thread.Sleep( 50 ); }
+			Form = new Form1();
+			Form.Show();
+			Find<TextBox>( "comport_input" ).Text = Port;
+		}
+
+		public T Find<T>( string name ) where T : Control
+		{
+			return (T)Form.Controls.Find( name, true )[ 0 ];
+		}
+
+		public void Click( string name )
+		{
+			Find<Button>( name ).PerformClick();
+		}
+
+		public void Choose( string name )
+		{
+			Find<RadioButton>( name ).PerformClick();
+		}
+
+		public string Text( string name )
+		{
+			return Find<Control>( name ).Text;
+		}
+
+		/// <summary>Raises Scroll as a user's move of the bar does; setting Value raises none.</summary>
+		public void Scroll( string name, int value )
+		{
+			HScrollBar bar = Find<HScrollBar>( name );
+			bar.Value = value;
+			typeof( ScrollBar ).GetMethod( "OnScroll", BindingFlags.NonPublic | BindingFlags.Instance )
+				.Invoke( bar, new object[] { new ScrollEventArgs( ScrollEventType.ThumbPosition, value ) } );
+		}
+
+		public void Dispose()
+		{
+			Form.Dispose();
+			emitter.Kill();
+			emitter.WaitForExit();
+		}
+	}
+}
