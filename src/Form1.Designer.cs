@@ -1728,7 +1728,17 @@ namespace WindowsApplication1
 			[DebuggerNonUserCode()]
 			set
 			{
+				EventHandler value_default = new EventHandler(Button12_Click);
+				if (_ButtonWrite != null)
+				{
+					_ButtonWrite.Click -= value_default;
+				}
+
 				_ButtonWrite = value;
+				if (_ButtonWrite != null)
+				{
+					_ButtonWrite.Click += value_default;
+				}
 			}
 		}
 		private Button _ButtonClearRam;
@@ -1744,7 +1754,17 @@ namespace WindowsApplication1
 			[DebuggerNonUserCode()]
 			set
 			{
+				EventHandler value_default = new EventHandler(Button7_Click);
+				if (_ButtonClearRam != null)
+				{
+					_ButtonClearRam.Click -= value_default;
+				}
+
 				_ButtonClearRam = value;
+				if (_ButtonClearRam != null)
+				{
+					_ButtonClearRam.Click += value_default;
+				}
 			}
 		}
 		private Button _ButtonInitRam;
@@ -1760,7 +1780,17 @@ namespace WindowsApplication1
 			[DebuggerNonUserCode()]
 			set
 			{
+				EventHandler value_default = new EventHandler(Button6_Click);
+				if (_ButtonInitRam != null)
+				{
+					_ButtonInitRam.Click -= value_default;
+				}
+
 				_ButtonInitRam = value;
+				if (_ButtonInitRam != null)
+				{
+					_ButtonInitRam.Click += value_default;
+				}
 			}
 		}
 		private Button _ButtonEEpromRead;

@@ -337,7 +337,8 @@ namespace WindowsApplication1
 				please_wait.Visible = true;
 				this.check_open();
 				// The save command is sent after check_open reopens the port.
-				SerialPort1.Write( "\0\x4" );
+				if ( SerialPort1.IsOpen )
+				{ SerialPort1.Write( "\0\x4" ); }
 				Timer1.Enabled = true;
 			}
 		}
@@ -362,6 +363,7 @@ namespace WindowsApplication1
 		
 		private void RadioButton3_CheckedChanged( object sender, EventArgs e )
 		{
+			Hscrollbar2.Visible = false;
 			program = 3;
 			this.send_data();
 		}
@@ -584,7 +586,8 @@ namespace WindowsApplication1
 		private void ButtonEEpromRead_Click( object sender, EventArgs e )
 		{
 			this.check_open();
-			SerialPort1.Write( "\0\x5" );
+			if ( SerialPort1.IsOpen )
+			{ SerialPort1.Write( "\0\x5" ); }
 			this.read_values( true );
 		}
 		
