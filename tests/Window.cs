@@ -31,6 +31,8 @@ namespace WindowsApplication1.Tests
 			emitter = Process.Start( new ProcessStartInfo( "socat", "PTY,link=" + link + ",rawer EXEC:\"mono " + exe + "\"" ) { UseShellExecute = false } );
 			for ( int i = 0; i < 100 && !File.Exists( link ); i++ )
 			{ Thread.Sleep( 50 ); }
+			// Without the device, connect would stop the test at the modal error box.
+			Assert.True( File.Exists( link ), "socat made no " + link );
 			Form = new Form1();
 			Form.Show();
 			Find<TextBox>( "comport_input" ).Text = Port;
