@@ -20,12 +20,11 @@ namespace WindowsApplication1.Tests
 		static int lastPort = 40;
 		readonly Process emitter;
 		public readonly Form1 Form;
-		public readonly string Port;
 
 		public Window()
 		{
-			Port = Interlocked.Increment( ref lastPort ).ToString();
-			string link = "COM" + Port;
+			string port = Interlocked.Increment( ref lastPort ).ToString();
+			string link = "COM" + port;
 			File.Delete( link );
 			string exe = Path.Combine( AppDomain.CurrentDomain.BaseDirectory, "Emitter.exe" );
 			emitter = Process.Start( new ProcessStartInfo( "socat", "PTY,link=" + link + ",rawer EXEC:\"mono " + exe + "\"" ) { UseShellExecute = false } );
@@ -35,7 +34,7 @@ namespace WindowsApplication1.Tests
 			Assert.True( File.Exists( link ), "socat made no " + link );
 			Form = new Form1();
 			Form.Show();
-			Find<TextBox>( "comport_input" ).Text = Port;
+			Find<TextBox>( "comport_input" ).Text = port;
 		}
 
 		public T Find<T>( string name ) where T : Control
