@@ -122,24 +122,6 @@ namespace WindowsApplication1
 				
 				TextBox1.Text = mstr + "\r\n" + TextBox1.Text;
 				
-				if ( swap == 129 )
-				{
-					CheckBox1.Checked = true;
-				}
-				else
-				{
-					CheckBox1.Checked = false;
-				}
-				
-				if ( testmode == 129 )
-				{
-					CheckBox2.Checked = true;
-				}
-				else
-				{
-					CheckBox2.Checked = false;
-				}
-				
 				// Delay
 				if ( modify_bars )
 				{
@@ -172,6 +154,26 @@ namespace WindowsApplication1
 					}
 					
 					Hscrollbar2.Value = duty;
+				}
+				
+				// Setting CheckBox1 sends testmode from CheckBox2, so keep the test mode that was read.
+				int testmode_read = testmode;
+				if ( swap == 129 )
+				{
+					CheckBox1.Checked = true;
+				}
+				else
+				{
+					CheckBox1.Checked = false;
+				}
+				
+				if ( testmode_read == 129 )
+				{
+					CheckBox2.Checked = true;
+				}
+				else
+				{
+					CheckBox2.Checked = false;
 				}
 				
 				// Only programs 5 and 10 show the duty bar.

@@ -41,6 +41,27 @@ namespace WindowsApplication1.Tests
 		}
 
 		[Fact]
+		public void Connect_after_init_ram_writes_back_the_delay_and_test_mode_it_read()
+		{
+			using ( Window window = new Window() )
+			{
+				window.Click( "ButtonConnect" );
+				window.Find<CheckBox>( "CheckBox1" ).Checked = true;
+				CheckBox testmode = window.Find<CheckBox>( "CheckBox2" );
+				testmode.Checked = true;
+				window.Scroll( "HScrollBar1", 7401 );
+				window.Find<CheckBox>( "CheckBox3" ).Checked = true;
+				window.Click( "ButtonInitRam" );
+				window.Click( "ButtonConnect" );
+				Assert.False( window.Find<CheckBox>( "CheckBox1" ).Checked );
+				Assert.False( testmode.Checked );
+				window.Click( "ButtonConnect" );
+				Assert.Equal( "7908.358 us", window.Text( "tf_delay" ) );
+				Assert.False( testmode.Checked );
+			}
+		}
+
+		[Fact]
 		public void Save_permanent_needs_a_connection_and_Read_Eeprom_brings_the_saved_values_back()
 		{
 			using ( Window window = new Window() )
