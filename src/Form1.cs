@@ -69,10 +69,16 @@ namespace WindowsApplication1
 					// Read request: byte 0, byte 1, then the register index 1 to 8.
 					string param00 = "\0\x1" + Conversions.ToString( Strings.Chr( i ) );
 					SerialPort1.Write( param00 );
-					// Blocks the UI thread until the device answers. ReadTimeout does not apply to
-					// this wait.
+					// Blocks the UI thread until the device answers, for at most ReadTimeout ms; a
+					// device that doesn't answer ends the read with an error.
+					int asked = Environment.TickCount;
 					while ( SerialPort1.BytesToRead == 0 )
 					{
+						if ( Environment.TickCount - asked > SerialPort1.ReadTimeout )
+						{
+							Interaction.MsgBox( "Error:\r\nThe device does not answer.", MsgBoxStyle.OkOnly );
+							return;
+						}
 					}
 					// Drains every byte that has arrived and keeps only the last one as the
 					// register value.

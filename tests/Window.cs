@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -19,21 +20,34 @@ namespace WindowsApplication1.Tests
 	{
 		static int lastPort = 40;
 		readonly Process emitter;
+		readonly System.Windows.Forms.Timer closer = new System.Windows.Forms.Timer { Interval = 500 };
 		public readonly Form1 Form;
+		/// <summary>Error boxes closed so far; each is closed at the next tick of half a second.</summary>
+		public int ClosedBoxes;
 
-		public Window()
+		/// <param name="device">socat's address for the device; the emitter stand-in if null.</param>
+		public Window( string device = null )
 		{
 			string port = Interlocked.Increment( ref lastPort ).ToString();
 			string link = "COM" + port;
 			File.Delete( link );
 			string exe = Path.Combine( AppDomain.CurrentDomain.BaseDirectory, "Emitter.exe" );
-			emitter = Process.Start( new ProcessStartInfo( "socat", "PTY,link=" + link + ",rawer EXEC:\"mono " + exe + "\"" ) { UseShellExecute = false } );
+			emitter = Process.Start( new ProcessStartInfo( "socat", "PTY,link=" + link + ",rawer " + ( device ?? "EXEC:\"mono " + exe + "\"" ) ) { UseShellExecute = false } );
 			for ( int i = 0; i < 100 && !File.Exists( link ); i++ )
 			{ Thread.Sleep( 50 ); }
-			// Without the device, connect would stop the test at the modal error box.
+			// Without the link, connect would only show an error box.
 			Assert.True( File.Exists( link ), "socat made no " + link );
 			Form = new Form1();
 			Form.Show();
+			closer.Tick += ( sender, e ) =>
+			{
+				foreach ( Form box in Application.OpenForms.Cast<Form>().Where( f => f != Form ).ToList() )
+				{
+					box.Close();
+					ClosedBoxes++;
+				}
+			};
+			closer.Start();
 			Find<TextBox>( "comport_input" ).Text = port;
 		}
 
@@ -68,6 +82,7 @@ namespace WindowsApplication1.Tests
 
 		public void Dispose()
 		{
+			closer.Dispose();
 			Form.Dispose();
 			emitter.Kill();
 			emitter.WaitForExit();
