@@ -71,18 +71,31 @@ namespace WindowsApplication1.Tests
 				Assert.False( wait.Visible );
 				window.Click( "ButtonConnect" );
 				window.Choose( "RadioButton2" );
+				// The port can't be opened again: the error is shown and the wait still ends.
+				TextBox comport = window.Find<TextBox>( "comport_input" );
+				string port = comport.Text;
+				comport.Text = "99";
 				window.Click( "ButtonEEpromSave" );
-				Assert.True( wait.Visible );
-				Stopwatch waited = Stopwatch.StartNew();
-				while ( wait.Visible && waited.ElapsedMilliseconds < 8000 )
-				{ Application.DoEvents(); }
-				Assert.False( wait.Visible );
-				Assert.InRange( waited.ElapsedMilliseconds, 4000, 8000 );
+				Assert.Equal( 1, window.ClosedBoxes );
+				WaitOut( wait );
+				comport.Text = port;
+				window.Click( "ButtonEEpromSave" );
+				WaitOut( wait );
 				window.Choose( "RadioButton8" );
 				window.Find<CheckBox>( "CheckBox3" ).Checked = true;
 				window.Click( "ButtonEEpromRead" );
 				Assert.True( window.Find<RadioButton>( "RadioButton2" ).Checked );
 			}
+		}
+
+		static void WaitOut( Label wait )
+		{
+			Assert.True( wait.Visible );
+			Stopwatch waited = Stopwatch.StartNew();
+			while ( wait.Visible && waited.ElapsedMilliseconds < 8000 )
+			{ Application.DoEvents(); }
+			Assert.False( wait.Visible );
+			Assert.InRange( waited.ElapsedMilliseconds, 4000, 8000 );
 		}
 
 		[Fact]
