@@ -575,6 +575,11 @@ namespace WindowsApplication1
 				CheckBox1.Checked = false;
 			}
 			
+			// HScrollBar1 has a minimum of 1, and delay may still be 0 here.
+			if ( delay < 1 )
+			{
+				delay = 1;
+			}
 			// Setting Value in code does not raise Scroll, so the values are sent explicitly
 			// below.
 			HScrollBar1.Value = delay;

@@ -40,6 +40,10 @@ namespace WindowsApplication1.Tests
 		{
 			using ( Window window = new Window() )
 			{
+				// Before connect, program 4 keeps a delay of 0, under the bar's minimum.
+				window.Choose( "RadioButton4" );
+				window.Click( "Button1" );
+				Assert.Equal( 1, window.Find<HScrollBar>( "HScrollBar1" ).Value );
 				window.Click( "ButtonConnect" );
 				window.Choose( "RadioButton3" );
 				window.Click( "Button1" );
