@@ -807,7 +807,7 @@ namespace WindowsApplication1
 			[DebuggerNonUserCode()]
 			set
 			{
-				EventHandler value_default = new EventHandler(Button1_Click);
+				EventHandler value_default = new EventHandler(ButtonEEpromSave_Click);
 				if (_ButtonEEpromSave != null)
 				{
 					_ButtonEEpromSave.Click -= value_default;
@@ -1100,7 +1100,7 @@ namespace WindowsApplication1
 			[DebuggerNonUserCode()]
 			set
 			{
-				EventHandler value_default = new EventHandler(Button4_Click);
+				EventHandler value_default = new EventHandler(ButtonConnect_Click);
 				if (_ButtonConnect != null)
 				{
 					_ButtonConnect.Click -= value_default;
@@ -1126,7 +1126,7 @@ namespace WindowsApplication1
 			[DebuggerNonUserCode()]
 			set
 			{
-				EventHandler value_default = new EventHandler(Button5_Click);
+				EventHandler value_default = new EventHandler(ButtonExit_Click);
 				if (_ButtonExit != null)
 				{
 					_ButtonExit.Click -= value_default;
@@ -1152,7 +1152,7 @@ namespace WindowsApplication1
 			[DebuggerNonUserCode()]
 			set
 			{
-				EventHandler value_default = new EventHandler(TextBox3_TextChanged);
+				EventHandler value_default = new EventHandler(comport_input_TextChanged);
 				if (_comport_input != null)
 				{
 					_comport_input.TextChanged -= value_default;
@@ -1728,7 +1728,7 @@ namespace WindowsApplication1
 			[DebuggerNonUserCode()]
 			set
 			{
-				EventHandler value_default = new EventHandler(Button12_Click);
+				EventHandler value_default = new EventHandler(ButtonWrite_Click);
 				if (_ButtonWrite != null)
 				{
 					_ButtonWrite.Click -= value_default;
@@ -1754,7 +1754,7 @@ namespace WindowsApplication1
 			[DebuggerNonUserCode()]
 			set
 			{
-				EventHandler value_default = new EventHandler(Button7_Click);
+				EventHandler value_default = new EventHandler(ButtonClearRam_Click);
 				if (_ButtonClearRam != null)
 				{
 					_ButtonClearRam.Click -= value_default;
@@ -1780,7 +1780,7 @@ namespace WindowsApplication1
 			[DebuggerNonUserCode()]
 			set
 			{
-				EventHandler value_default = new EventHandler(Button6_Click);
+				EventHandler value_default = new EventHandler(ButtonInitRam_Click);
 				if (_ButtonInitRam != null)
 				{
 					_ButtonInitRam.Click -= value_default;
@@ -2018,7 +2018,7 @@ namespace WindowsApplication1
 			[DebuggerNonUserCode()]
 			set
 			{
-				EventHandler value_default = new EventHandler(Button1_Click_1);
+				EventHandler value_default = new EventHandler(Button1_Click);
 				if (_Button1 != null)
 				{
 					_Button1.Click -= value_default;

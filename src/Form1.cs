@@ -336,7 +336,7 @@ namespace WindowsApplication1
 		
 		#region Button clicks and Event handlers
 		
-		private void Button1_Click( object sender, EventArgs e )
+		private void ButtonEEpromSave_Click( object sender, EventArgs e )
 		{
 			// Only allowed when connected and no save is already running. The please_wait flag
 			// blocks repeated clicks for the timer interval.
@@ -422,19 +422,19 @@ namespace WindowsApplication1
 			this.read_values( true );
 		}
 		
-		private void Button4_Click( object sender, EventArgs e )
+		private void ButtonConnect_Click( object sender, EventArgs e )
 		{
 			this.check_open();
 			this.read_values( true );
 		}
 
-		private void TextBox3_TextChanged( object sender, EventArgs e )
+		private void comport_input_TextChanged( object sender, EventArgs e )
 		{
 			// Non-numeric text gives 0, which check_open turns into port name COM0.
 			comport = (int)System.Math.Round( Conversion.Val( comport_input.Text ) );
 		}
 		
-		private void Button5_Click( object sender, EventArgs e )
+		private void ButtonExit_Click( object sender, EventArgs e )
 		{
 			SerialPort1.Close();
 			ProjectData.EndApp();
@@ -447,14 +447,14 @@ namespace WindowsApplication1
 			{ SerialPort1.Write( "\0\x5" ); }
 		}
 		
-		private void Button6_Click( object sender, EventArgs e )
+		private void ButtonInitRam_Click( object sender, EventArgs e )
 		{
 			this.check_open();
 			if ( SerialPort1.IsOpen )
 			{ SerialPort1.Write( "\0" + Conversions.ToString( Strings.Chr( 11 ) ) ); }
 		}
 		
-		private void Button7_Click( object sender, EventArgs e )
+		private void ButtonClearRam_Click( object sender, EventArgs e )
 		{
 			this.check_open();
 			if ( SerialPort1.IsOpen )
@@ -471,7 +471,7 @@ namespace WindowsApplication1
 			this.send_data();
 		}
 		
-		private void Button12_Click( object sender, EventArgs e )
+		private void ButtonWrite_Click( object sender, EventArgs e )
 		{
 			this.send_data();
 		}
@@ -530,7 +530,7 @@ namespace WindowsApplication1
 		/// Programs 4, 6 and 7 have no preset and keep the current delay. Duty changes only for
 		/// programs 5 and 10.
 		/// </summary>
-		private void Button1_Click_1( object sender, EventArgs e )
+		private void Button1_Click( object sender, EventArgs e )
 		{
 			if ( program == 1 )
 			{
