@@ -807,16 +807,16 @@ namespace WindowsApplication1
 			[DebuggerNonUserCode()]
 			set
 			{
-				EventHandler value_default = new EventHandler(ButtonEEpromSave_Click);
+				EventHandler handler = new EventHandler(ButtonEEpromSave_Click);
 				if (_ButtonEEpromSave != null)
 				{
-					_ButtonEEpromSave.Click -= value_default;
+					_ButtonEEpromSave.Click -= handler;
 				}
 
 				_ButtonEEpromSave = value;
 				if (_ButtonEEpromSave != null)
 				{
-					_ButtonEEpromSave.Click += value_default;
+					_ButtonEEpromSave.Click += handler;
 				}
 			}
 		}
@@ -850,16 +850,16 @@ namespace WindowsApplication1
 			[DebuggerNonUserCode()]
 			set
 			{
-				ScrollEventHandler value_default = new ScrollEventHandler(HScrollBar1_Scroll);
+				ScrollEventHandler handler = new ScrollEventHandler(HScrollBar1_Scroll);
 				if (_HScrollBar1 != null)
 				{
-					_HScrollBar1.Scroll -= value_default;
+					_HScrollBar1.Scroll -= handler;
 				}
 
 				_HScrollBar1 = value;
 				if (_HScrollBar1 != null)
 				{
-					_HScrollBar1.Scroll += value_default;
+					_HScrollBar1.Scroll += handler;
 				}
 			}
 		}
@@ -892,16 +892,16 @@ namespace WindowsApplication1
 			[DebuggerNonUserCode()]
 			set
 			{
-				EventHandler value_default = new EventHandler(RadioButton1_CheckedChanged);
+				EventHandler handler = new EventHandler(RadioButton1_CheckedChanged);
 				if (_RadioButton1 != null)
 				{
-					_RadioButton1.CheckedChanged -= value_default;
+					_RadioButton1.CheckedChanged -= handler;
 				}
 
 				_RadioButton1 = value;
 				if (_RadioButton1 != null)
 				{
-					_RadioButton1.CheckedChanged += value_default;
+					_RadioButton1.CheckedChanged += handler;
 				}
 			}
 		}
@@ -918,16 +918,16 @@ namespace WindowsApplication1
 			[DebuggerNonUserCode()]
 			set
 			{
-				EventHandler value_default = new EventHandler(RadioButton8_CheckedChanged);
+				EventHandler handler = new EventHandler(RadioButton8_CheckedChanged);
 				if (_RadioButton8 != null)
 				{
-					_RadioButton8.CheckedChanged -= value_default;
+					_RadioButton8.CheckedChanged -= handler;
 				}
 
 				_RadioButton8 = value;
 				if (_RadioButton8 != null)
 				{
-					_RadioButton8.CheckedChanged += value_default;
+					_RadioButton8.CheckedChanged += handler;
 				}
 			}
 		}
@@ -944,16 +944,16 @@ namespace WindowsApplication1
 			[DebuggerNonUserCode()]
 			set
 			{
-				EventHandler value_default = new EventHandler(RadioButton7_CheckedChanged);
+				EventHandler handler = new EventHandler(RadioButton7_CheckedChanged);
 				if (_RadioButton7 != null)
 				{
-					_RadioButton7.CheckedChanged -= value_default;
+					_RadioButton7.CheckedChanged -= handler;
 				}
 
 				_RadioButton7 = value;
 				if (_RadioButton7 != null)
 				{
-					_RadioButton7.CheckedChanged += value_default;
+					_RadioButton7.CheckedChanged += handler;
 				}
 			}
 		}
@@ -970,16 +970,16 @@ namespace WindowsApplication1
 			[DebuggerNonUserCode()]
 			set
 			{
-				EventHandler value_default = new EventHandler(RadioButton6_CheckedChanged);
+				EventHandler handler = new EventHandler(RadioButton6_CheckedChanged);
 				if (_RadioButton6 != null)
 				{
-					_RadioButton6.CheckedChanged -= value_default;
+					_RadioButton6.CheckedChanged -= handler;
 				}
 
 				_RadioButton6 = value;
 				if (_RadioButton6 != null)
 				{
-					_RadioButton6.CheckedChanged += value_default;
+					_RadioButton6.CheckedChanged += handler;
 				}
 			}
 		}
@@ -996,16 +996,16 @@ namespace WindowsApplication1
 			[DebuggerNonUserCode()]
 			set
 			{
-				EventHandler value_default = new EventHandler(RadioButton5_CheckedChanged);
+				EventHandler handler = new EventHandler(RadioButton5_CheckedChanged);
 				if (_RadioButton5 != null)
 				{
-					_RadioButton5.CheckedChanged -= value_default;
+					_RadioButton5.CheckedChanged -= handler;
 				}
 
 				_RadioButton5 = value;
 				if (_RadioButton5 != null)
 				{
-					_RadioButton5.CheckedChanged += value_default;
+					_RadioButton5.CheckedChanged += handler;
 				}
 			}
 		}
@@ -1022,16 +1022,16 @@ namespace WindowsApplication1
 			[DebuggerNonUserCode()]
 			set
 			{
-				EventHandler value_default = new EventHandler(RadioButton4_CheckedChanged);
+				EventHandler handler = new EventHandler(RadioButton4_CheckedChanged);
 				if (_RadioButton4 != null)
 				{
-					_RadioButton4.CheckedChanged -= value_default;
+					_RadioButton4.CheckedChanged -= handler;
 				}
 
 				_RadioButton4 = value;
 				if (_RadioButton4 != null)
 				{
-					_RadioButton4.CheckedChanged += value_default;
+					_RadioButton4.CheckedChanged += handler;
 				}
 			}
 		}
@@ -1048,16 +1048,16 @@ namespace WindowsApplication1
 			[DebuggerNonUserCode()]
 			set
 			{
-				EventHandler value_default = new EventHandler(RadioButton3_CheckedChanged);
+				EventHandler handler = new EventHandler(RadioButton3_CheckedChanged);
 				if (_RadioButton3 != null)
 				{
-					_RadioButton3.CheckedChanged -= value_default;
+					_RadioButton3.CheckedChanged -= handler;
 				}
 
 				_RadioButton3 = value;
 				if (_RadioButton3 != null)
 				{
-					_RadioButton3.CheckedChanged += value_default;
+					_RadioButton3.CheckedChanged += handler;
 				}
 			}
 		}
@@ -1074,16 +1074,16 @@ namespace WindowsApplication1
 			[DebuggerNonUserCode()]
 			set
 			{
-				EventHandler value_default = new EventHandler(RadioButton2_CheckedChanged);
+				EventHandler handler = new EventHandler(RadioButton2_CheckedChanged);
 				if (_RadioButton2 != null)
 				{
-					_RadioButton2.CheckedChanged -= value_default;
+					_RadioButton2.CheckedChanged -= handler;
 				}
 
 				_RadioButton2 = value;
 				if (_RadioButton2 != null)
 				{
-					_RadioButton2.CheckedChanged += value_default;
+					_RadioButton2.CheckedChanged += handler;
 				}
 			}
 		}
@@ -1100,16 +1100,16 @@ namespace WindowsApplication1
 			[DebuggerNonUserCode()]
 			set
 			{
-				EventHandler value_default = new EventHandler(ButtonConnect_Click);
+				EventHandler handler = new EventHandler(ButtonConnect_Click);
 				if (_ButtonConnect != null)
 				{
-					_ButtonConnect.Click -= value_default;
+					_ButtonConnect.Click -= handler;
 				}
 
 				_ButtonConnect = value;
 				if (_ButtonConnect != null)
 				{
-					_ButtonConnect.Click += value_default;
+					_ButtonConnect.Click += handler;
 				}
 			}
 		}
@@ -1126,16 +1126,16 @@ namespace WindowsApplication1
 			[DebuggerNonUserCode()]
 			set
 			{
-				EventHandler value_default = new EventHandler(ButtonExit_Click);
+				EventHandler handler = new EventHandler(ButtonExit_Click);
 				if (_ButtonExit != null)
 				{
-					_ButtonExit.Click -= value_default;
+					_ButtonExit.Click -= handler;
 				}
 
 				_ButtonExit = value;
 				if (_ButtonExit != null)
 				{
-					_ButtonExit.Click += value_default;
+					_ButtonExit.Click += handler;
 				}
 			}
 		}
@@ -1152,16 +1152,16 @@ namespace WindowsApplication1
 			[DebuggerNonUserCode()]
 			set
 			{
-				EventHandler value_default = new EventHandler(comport_input_TextChanged);
+				EventHandler handler = new EventHandler(comport_input_TextChanged);
 				if (_comport_input != null)
 				{
-					_comport_input.TextChanged -= value_default;
+					_comport_input.TextChanged -= handler;
 				}
 
 				_comport_input = value;
 				if (_comport_input != null)
 				{
-					_comport_input.TextChanged += value_default;
+					_comport_input.TextChanged += handler;
 				}
 			}
 		}
@@ -1226,16 +1226,16 @@ namespace WindowsApplication1
 			[DebuggerNonUserCode()]
 			set
 			{
-				EventHandler value_default = new EventHandler(CheckBox1_CheckedChanged);
+				EventHandler handler = new EventHandler(CheckBox1_CheckedChanged);
 				if (_CheckBox1 != null)
 				{
-					_CheckBox1.CheckedChanged -= value_default;
+					_CheckBox1.CheckedChanged -= handler;
 				}
 
 				_CheckBox1 = value;
 				if (_CheckBox1 != null)
 				{
-					_CheckBox1.CheckedChanged += value_default;
+					_CheckBox1.CheckedChanged += handler;
 				}
 			}
 		}
@@ -1252,16 +1252,16 @@ namespace WindowsApplication1
 			[DebuggerNonUserCode()]
 			set
 			{
-				EventHandler value_default = new EventHandler(CheckBox2_CheckedChanged);
+				EventHandler handler = new EventHandler(CheckBox2_CheckedChanged);
 				if (_CheckBox2 != null)
 				{
-					_CheckBox2.CheckedChanged -= value_default;
+					_CheckBox2.CheckedChanged -= handler;
 				}
 
 				_CheckBox2 = value;
 				if (_CheckBox2 != null)
 				{
-					_CheckBox2.CheckedChanged += value_default;
+					_CheckBox2.CheckedChanged += handler;
 				}
 			}
 		}
@@ -1278,16 +1278,16 @@ namespace WindowsApplication1
 			[DebuggerNonUserCode()]
 			set
 			{
-				ScrollEventHandler value_default = new ScrollEventHandler(Hscrollbar2_Scroll);
+				ScrollEventHandler handler = new ScrollEventHandler(Hscrollbar2_Scroll);
 				if (_Hscrollbar2 != null)
 				{
-					_Hscrollbar2.Scroll -= value_default;
+					_Hscrollbar2.Scroll -= handler;
 				}
 
 				_Hscrollbar2 = value;
 				if (_Hscrollbar2 != null)
 				{
-					_Hscrollbar2.Scroll += value_default;
+					_Hscrollbar2.Scroll += handler;
 				}
 			}
 		}
@@ -1304,16 +1304,16 @@ namespace WindowsApplication1
 			[DebuggerNonUserCode()]
 			set
 			{
-				EventHandler value_default = new EventHandler(RadioButton10_CheckedChanged);
+				EventHandler handler = new EventHandler(RadioButton10_CheckedChanged);
 				if (_RadioButton10 != null)
 				{
-					_RadioButton10.CheckedChanged -= value_default;
+					_RadioButton10.CheckedChanged -= handler;
 				}
 
 				_RadioButton10 = value;
 				if (_RadioButton10 != null)
 				{
-					_RadioButton10.CheckedChanged += value_default;
+					_RadioButton10.CheckedChanged += handler;
 				}
 			}
 		}
@@ -1330,16 +1330,16 @@ namespace WindowsApplication1
 			[DebuggerNonUserCode()]
 			set
 			{
-				EventHandler value_default = new EventHandler(RadioButton9_CheckedChanged);
+				EventHandler handler = new EventHandler(RadioButton9_CheckedChanged);
 				if (_RadioButton9 != null)
 				{
-					_RadioButton9.CheckedChanged -= value_default;
+					_RadioButton9.CheckedChanged -= handler;
 				}
 
 				_RadioButton9 = value;
 				if (_RadioButton9 != null)
 				{
-					_RadioButton9.CheckedChanged += value_default;
+					_RadioButton9.CheckedChanged += handler;
 				}
 			}
 		}
@@ -1356,16 +1356,16 @@ namespace WindowsApplication1
 			[DebuggerNonUserCode()]
 			set
 			{
-				EventHandler value_default = new EventHandler(RadioButton11_CheckedChanged);
+				EventHandler handler = new EventHandler(RadioButton11_CheckedChanged);
 				if (_RadioButton11 != null)
 				{
-					_RadioButton11.CheckedChanged -= value_default;
+					_RadioButton11.CheckedChanged -= handler;
 				}
 
 				_RadioButton11 = value;
 				if (_RadioButton11 != null)
 				{
-					_RadioButton11.CheckedChanged += value_default;
+					_RadioButton11.CheckedChanged += handler;
 				}
 			}
 		}
@@ -1382,16 +1382,16 @@ namespace WindowsApplication1
 			[DebuggerNonUserCode()]
 			set
 			{
-				EventHandler value_default = new EventHandler(CheckBox3_CheckedChanged);
+				EventHandler handler = new EventHandler(CheckBox3_CheckedChanged);
 				if (_CheckBox3 != null)
 				{
-					_CheckBox3.CheckedChanged -= value_default;
+					_CheckBox3.CheckedChanged -= handler;
 				}
 
 				_CheckBox3 = value;
 				if (_CheckBox3 != null)
 				{
-					_CheckBox3.CheckedChanged += value_default;
+					_CheckBox3.CheckedChanged += handler;
 				}
 			}
 		}
@@ -1728,16 +1728,16 @@ namespace WindowsApplication1
 			[DebuggerNonUserCode()]
 			set
 			{
-				EventHandler value_default = new EventHandler(ButtonWrite_Click);
+				EventHandler handler = new EventHandler(ButtonWrite_Click);
 				if (_ButtonWrite != null)
 				{
-					_ButtonWrite.Click -= value_default;
+					_ButtonWrite.Click -= handler;
 				}
 
 				_ButtonWrite = value;
 				if (_ButtonWrite != null)
 				{
-					_ButtonWrite.Click += value_default;
+					_ButtonWrite.Click += handler;
 				}
 			}
 		}
@@ -1754,16 +1754,16 @@ namespace WindowsApplication1
 			[DebuggerNonUserCode()]
 			set
 			{
-				EventHandler value_default = new EventHandler(ButtonClearRam_Click);
+				EventHandler handler = new EventHandler(ButtonClearRam_Click);
 				if (_ButtonClearRam != null)
 				{
-					_ButtonClearRam.Click -= value_default;
+					_ButtonClearRam.Click -= handler;
 				}
 
 				_ButtonClearRam = value;
 				if (_ButtonClearRam != null)
 				{
-					_ButtonClearRam.Click += value_default;
+					_ButtonClearRam.Click += handler;
 				}
 			}
 		}
@@ -1780,16 +1780,16 @@ namespace WindowsApplication1
 			[DebuggerNonUserCode()]
 			set
 			{
-				EventHandler value_default = new EventHandler(ButtonInitRam_Click);
+				EventHandler handler = new EventHandler(ButtonInitRam_Click);
 				if (_ButtonInitRam != null)
 				{
-					_ButtonInitRam.Click -= value_default;
+					_ButtonInitRam.Click -= handler;
 				}
 
 				_ButtonInitRam = value;
 				if (_ButtonInitRam != null)
 				{
-					_ButtonInitRam.Click += value_default;
+					_ButtonInitRam.Click += handler;
 				}
 			}
 		}
@@ -1806,16 +1806,16 @@ namespace WindowsApplication1
 			[DebuggerNonUserCode()]
 			set
 			{
-				EventHandler value_default = new EventHandler(ButtonEEpromRead_Click);
+				EventHandler handler = new EventHandler(ButtonEEpromRead_Click);
 				if (_ButtonEEpromRead != null)
 				{
-					_ButtonEEpromRead.Click -= value_default;
+					_ButtonEEpromRead.Click -= handler;
 				}
 
 				_ButtonEEpromRead = value;
 				if (_ButtonEEpromRead != null)
 				{
-					_ButtonEEpromRead.Click += value_default;
+					_ButtonEEpromRead.Click += handler;
 				}
 			}
 		}
@@ -1864,16 +1864,16 @@ namespace WindowsApplication1
 			[DebuggerNonUserCode()]
 			set
 			{
-				EventHandler value_default = new EventHandler(Timer1_Tick);
+				EventHandler handler = new EventHandler(Timer1_Tick);
 				if (_Timer1 != null)
 				{
-					_Timer1.Tick -= value_default;
+					_Timer1.Tick -= handler;
 				}
 
 				_Timer1 = value;
 				if (_Timer1 != null)
 				{
-					_Timer1.Tick += value_default;
+					_Timer1.Tick += handler;
 				}
 			}
 		}
@@ -2018,16 +2018,16 @@ namespace WindowsApplication1
 			[DebuggerNonUserCode()]
 			set
 			{
-				EventHandler value_default = new EventHandler(Button1_Click);
+				EventHandler handler = new EventHandler(Button1_Click);
 				if (_Button1 != null)
 				{
-					_Button1.Click -= value_default;
+					_Button1.Click -= handler;
 				}
 
 				_Button1 = value;
 				if (_Button1 != null)
 				{
-					_Button1.Click += value_default;
+					_Button1.Click += handler;
 				}
 			}
 		}
