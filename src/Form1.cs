@@ -60,15 +60,15 @@ namespace WindowsApplication1
 				//Empfange beginnend bei EEPROM auf.
 				//----------------------------------------------------------------
 				string mstr = "";
-				int c = 0;
-				int b = 0;
+				int delay_low = 0;
+				int delay_high = 0;
 				int a;
 				
 				for ( int i = 1; i <= 8; i++ )
 				{
 					// Read request: byte 0, byte 1, then the register index 1 to 8.
-					string param00 = "\0\x1" + Conversions.ToString( Strings.Chr( i ) );
-					SerialPort1.Write( param00 );
+					string request = "\0\x1" + Conversions.ToString( Strings.Chr( i ) );
+					SerialPort1.Write( request );
 					// Blocks the UI thread until the device answers, for at most ReadTimeout ms; a
 					// device that doesn't answer ends the read with an error.
 					int asked = Environment.TickCount;
@@ -102,12 +102,12 @@ namespace WindowsApplication1
 					if ( i == 3 )
 					{
 						v3.Text = Conversions.ToString( a );
-						c = a;
+						delay_low = a;
 					}
 					if ( i == 4 )
 					{
 						v4.Text = Conversions.ToString( a );
-						b = a;
+						delay_high = a;
 					}
 					if ( i == 5 )
 					{
@@ -134,7 +134,7 @@ namespace WindowsApplication1
 					// Delay is stored on the device as the one's complement of a 16-bit value, low
 					// byte in register 3 and high byte in register 4. For example, delay 7631 is
 					// sent as bytes 48 and 226, and 65535 - (48 + 256*226) gives 7631 back.
-					delay = 65535 - ( c + 256 * b );
+					delay = 65535 - ( delay_low + 256 * delay_high );
 					// Clamp to the HScrollBar1 range of 1 to 12000. Setting Value outside that
 					// range throws.
 					if ( delay > 12000 )
@@ -260,11 +260,11 @@ namespace WindowsApplication1
 			if ( !please_wait.Visible )
 			{
 				v1.Text = Conversion.Str( program );
-				int delay1 = delay / 256;
-				int delay2 = delay - ( delay1 ) * 256;
+				int delay_high = delay / 256;
+				int delay_low = delay - delay_high * 256;
 				v2.Text = Conversions.ToString( swap );
-				v3.Text = Conversion.Str( 255 - delay2 );
-				v4.Text = Conversion.Str( 255 - delay1 );
+				v3.Text = Conversion.Str( 255 - delay_low );
+				v4.Text = Conversion.Str( 255 - delay_high );
 				v5.Text = Conversion.Str( duty );
 				
 				// Write frame layout: byte 0, byte 3, register index, value. Bytes 2 and 3 are
@@ -276,10 +276,10 @@ namespace WindowsApplication1
 					// A part of 255 is sent as 254, so the complemented byte written is never 0.
 					// The text boxes above were filled before this and still show the unclamped
 					// value.
-					if ( delay2 == 255 )
-					{ delay2 = 254; }
-					if ( delay1 == 255 )
-					{ delay1 = 254; }
+					if ( delay_low == 255 )
+					{ delay_low = 254; }
+					if ( delay_high == 255 )
+					{ delay_high = 254; }
 					if ( duty == 0 )
 					{ duty = 1; }
 					
@@ -312,11 +312,11 @@ namespace WindowsApplication1
 					SerialPort1.Write( param, 0, 4 );
 					
 					param[ 2 ] = 3;
-					param[ 3 ] = (byte)( 255 - delay2 );
+					param[ 3 ] = (byte)( 255 - delay_low );
 					SerialPort1.Write( param, 0, 4 );
 					
 					param[ 2 ] = 4;
-					param[ 3 ] = (byte)( 255 - delay1 );
+					param[ 3 ] = (byte)( 255 - delay_high );
 					SerialPort1.Write( param, 0, 4 );
 					
 					param[ 2 ] = 5;
