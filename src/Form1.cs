@@ -137,13 +137,13 @@ namespace WindowsApplication1
 					delay = 65535 - ( delay_low + 256 * delay_high );
 					// Clamp to the HScrollBar1 range of 1 to 12000. Setting Value outside that
 					// range throws.
-					if ( delay > 12000 )
+					if ( delay > HScrollBar1.Maximum )
 					{
-						delay = 12000;
+						delay = HScrollBar1.Maximum;
 					}
-					if ( delay < 1 )
+					if ( delay < HScrollBar1.Minimum )
 					{
-						delay = 1;
+						delay = HScrollBar1.Minimum;
 					}
 					
 					HScrollBar1.Value = delay;
@@ -154,9 +154,9 @@ namespace WindowsApplication1
 						duty = Hscrollbar2.Maximum;
 					}
 					
-					if ( duty < 1 )
+					if ( duty < Hscrollbar2.Minimum )
 					{
-						duty = 1 ;
+						duty = Hscrollbar2.Minimum;
 					}
 					
 					Hscrollbar2.Value = duty;
@@ -576,17 +576,17 @@ namespace WindowsApplication1
 			}
 			
 			// HScrollBar1 has a minimum of 1, and delay may still be 0 here.
-			if ( delay < 1 )
+			if ( delay < HScrollBar1.Minimum )
 			{
-				delay = 1;
+				delay = HScrollBar1.Minimum;
 			}
 			// Setting Value in code does not raise Scroll, so the values are sent explicitly
 			// below.
 			HScrollBar1.Value = delay;
 			// Hscrollbar2 has a minimum of 1, and duty may still be 0 here.
-			if ( duty < 1 )
+			if ( duty < Hscrollbar2.Minimum )
 			{
-				duty = 1;
+				duty = Hscrollbar2.Minimum;
 			}
 			Hscrollbar2.Value = duty;
 
