@@ -451,7 +451,7 @@ namespace WindowsApplication1
 		{
 			this.check_open();
 			if ( SerialPort1.IsOpen )
-			{ SerialPort1.Write( "\0" + Conversions.ToString( Strings.Chr( 11 ) ) ); }
+			{ SerialPort1.Write( "\0\xB" ); }
 		}
 		
 		private void ButtonClearRam_Click( object sender, EventArgs e )
